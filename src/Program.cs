@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace SolicitudesAlumnos
+{
+	/// <summary>
+	/// Class with program entry point.
+	/// </summary>
+	internal static class Program
+	{
+		/// <summary>
+		/// Program entry point.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			// Both settings must be applied before the first form is created.
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			
+			Application.Run(new FormSolicitudesAlumnos("Data Source=10.115.128.11\\ESCOLAR;Initial Catalog= CONTROLBDE ;Integrated Security=True", "SUPERVISORESESCOLARVISUAL", "USUARIO"));
+		}
+	}
+}
