@@ -18,7 +18,7 @@ namespace SolicitudesAlumnos
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			
-			Application.Run(new FormSolicitudesAlumnos("Data Source=10.115.128.11\\ESCOLAR;Initial Catalog= CONTROLBDE ;Integrated Security=True", "SUPERVISORESESCOLARVISUAL", "USUARIO"));
+			Application.Run(new FormSolicitudesAlumnos(Properties.Settings.Default.CadenaConexion, "SUPERVISORESESCOLARVISUAL", "USUARIO"));
 		}
 	}
 }

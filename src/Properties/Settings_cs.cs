@@ -16,5 +16,14 @@ namespace SolicitudesAlumnos.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=10.115.128.11\\ESCOLAR;Initial Catalog= CONTROLBDE ;Integrated Security=True")]
+        public string CadenaConexion {
+            get {
+                return ((string)(this["CadenaConexion"]));
+            }
+        }
     }
 }

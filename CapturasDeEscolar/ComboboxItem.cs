@@ -1,0 +1,16 @@
+namespace CapturasDeEscolar
+{
+    /// <summary>
+    /// A combo box item: the list shows Text and the code reads Value.
+    /// </summary>
+    public class ComboboxItem
+    {
+        public string Text { get; set; }
+        public object Value { get; set; }
+
+        public override string ToString()
+        {
+            return Text;
+        }
+    }
+}
