@@ -66,6 +66,8 @@ namespace SolicitudesAlumnos
 
             DataTable tabla_periodos = new DataTable();
             consultaDatos( ref tabla_periodos, consulta_periodos, new SqlParameter( "@clave_carrera", CLAVE_CARRERA ?? "" ) );
+            // The query gives one row per request, so each period is kept once, in that order.
+            tabla_periodos = tabla_periodos.DefaultView.ToTable( true, "clave_ciclo_escolar", "periodo", "orden" );
 
             for ( int i = 0; i < tabla_periodos.Rows.Count; i++ )
             {
