@@ -109,7 +109,7 @@ static class Tds
                 }
             }
         }
-        catch (Exception e) when (e is IOException || e is EndOfStreamException)
+        catch (IOException)
         {
             // The client closed the connection.
         }

@@ -89,10 +89,9 @@ namespace SolicitudesAlumnos.Tests
         public void Clic_en_el_encabezado_no_abre_ventanas()
         {
             FormSolicitudesAlumnos forma = TrabajosTests.Principal();
-            DataGridView alumnos = Buscar<DataGridView>(forma, "dataGridViewAlumnos");
 
-            Invocar(forma, "dataGridViewAlumnos_CellContentClick", alumnos, new DataGridViewCellEventArgs(alumnos.Columns["solicitudes_alumno"].Index, -1));
-            Invocar(forma, "dataGridViewAlumnos_CellContentClick", alumnos, new DataGridViewCellEventArgs(alumnos.Columns["ficha_alumno"].Index, -1));
+            ClicEnAlumno(forma, "solicitudes_alumno", -1);
+            ClicEnAlumno(forma, "ficha_alumno", -1);
             Pausa(500);
 
             Assert.Equal(new Form[] { forma }, Application.OpenForms.Cast<Form>());

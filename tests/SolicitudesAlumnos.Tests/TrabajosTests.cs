@@ -51,10 +51,7 @@ namespace SolicitudesAlumnos.Tests
         [Fact]
         public void Ver_solicitudes_abre_las_del_alumno_en_el_periodo()
         {
-            FormSolicitudesAlumnos forma = Principal();
-            DataGridView alumnos = Buscar<DataGridView>(forma, "dataGridViewAlumnos");
-
-            Invocar(forma, "dataGridViewAlumnos_CellContentClick", alumnos, new DataGridViewCellEventArgs(alumnos.Columns["solicitudes_alumno"].Index, 1));
+            ClicEnAlumno(Principal(), "solicitudes_alumno", 1);
             FormSolicitudesAlumno solicitudes = Abierta<FormSolicitudesAlumno>();
             Esperar(() => Textos(solicitudes, "textBoxEstatus")[0] != "");
 
@@ -89,10 +86,7 @@ namespace SolicitudesAlumnos.Tests
         [Fact]
         public void Ficha_del_alumno_muestra_sus_datos()
         {
-            FormSolicitudesAlumnos forma = Principal();
-            DataGridView alumnos = Buscar<DataGridView>(forma, "dataGridViewAlumnos");
-
-            Invocar(forma, "dataGridViewAlumnos_CellContentClick", alumnos, new DataGridViewCellEventArgs(alumnos.Columns["ficha_alumno"].Index, 1));
+            ClicEnAlumno(Principal(), "ficha_alumno", 1);
             FormCapturaAlumnos ficha = Abierta<FormCapturaAlumnos>();
             Esperar(() => Textos(ficha, "textBoxNombre")[0] != "");
 

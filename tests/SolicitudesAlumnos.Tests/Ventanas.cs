@@ -98,11 +98,13 @@ namespace SolicitudesAlumnos.Tests
         }
 
         /// <summary>
-        /// Raises a handler of the form as its control does.
+        /// Clicks the cell of the student grid as the grid does, through the form's handler.
         /// </summary>
-        protected static void Invocar(Form forma, string manejador, params object[] argumentos)
+        protected static void ClicEnAlumno(FormSolicitudesAlumnos forma, string columna, int fila)
         {
-            forma.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(forma, argumentos);
+            DataGridView alumnos = Buscar<DataGridView>(forma, "dataGridViewAlumnos");
+            typeof(FormSolicitudesAlumnos).GetMethod("dataGridViewAlumnos_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(forma, new object[] { alumnos, new DataGridViewCellEventArgs(alumnos.Columns[columna].Index, fila) });
         }
 
         protected static void EjecutarSql(string sql, params SqlParameter[] parametros)
