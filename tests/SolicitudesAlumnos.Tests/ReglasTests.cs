@@ -15,11 +15,10 @@ namespace SolicitudesAlumnos.Tests
         public void Periodo_de_clave_desconocida_queda_sin_texto_y_sin_alumnos()
         {
             // Period ZZ of an earlier cycle, so that it comes first and is chosen on start.
-            SqlParameter[] periodo = { new SqlParameter("@periodo", "ZZ"), new SqlParameter("@clave_ciclo_escolar", "2020-2021") };
             EjecutarSql(" INSERT INTO dbo.DetallesPeriodos (periodo, orden, meses) VALUES (@periodo, @orden, @meses); " +
                         " INSERT INTO dbo.AutorizacionAlumnos (id_autorizacion, clave_unica, clave_ciclo_escolar, periodo, clave_carrera, clave_plan_estudios, generacion) " +
                         " VALUES (@id_autorizacion, @clave_unica, @clave_ciclo_escolar, @periodo, @clave_carrera, @clave_plan_estudios, @generacion) ",
-                        periodo[0], periodo[1], new SqlParameter("@orden", 9), new SqlParameter("@meses", "PRUEBA"), new SqlParameter("@id_autorizacion", 900),
+                        new SqlParameter("@periodo", "ZZ"), new SqlParameter("@clave_ciclo_escolar", "2020-2021"), new SqlParameter("@orden", 9), new SqlParameter("@meses", "PRUEBA"), new SqlParameter("@id_autorizacion", 900),
                         new SqlParameter("@clave_unica", 106), new SqlParameter("@clave_carrera", "IND"), new SqlParameter("@clave_plan_estudios", 2020), new SqlParameter("@generacion", 2024));
             try
             {
