@@ -26,6 +26,16 @@ namespace SolicitudesAlumnos.Tests
         /// </summary>
         protected static readonly string CADENA_CONEXION = LeerCadenaConexion();
 
+        /// <summary>
+        /// Mono's input method support (XIM) is not safe while windows of several threads take
+        /// events, as the program's windows do; these tests type nothing, so it is turned off
+        /// before the first window is made.
+        /// </summary>
+        static Ventanas()
+        {
+            Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
+        }
+
         static string LeerCadenaConexion()
         {
             Configuration configuracion = ConfigurationManager.OpenExeConfiguration(typeof(FormSolicitudesAlumnos).Assembly.Location);
@@ -98,11 +108,15 @@ namespace SolicitudesAlumnos.Tests
         }
 
         /// <summary>
-        /// Clicks the cell of the student grid as the grid does, through the form's handler.
+        /// Clicks the cell of the student grid as a user does: the grid takes the focus from the
+        /// period list, then the form's handler runs. Under Mono the focus matters: there is one
+        /// caret for all windows, redrawn by every window that paints, so the period list's caret
+        /// must be gone before a window of another thread opens and paints.
         /// </summary>
         protected static void ClicEnAlumno(FormSolicitudesAlumnos forma, string columna, int fila)
         {
             DataGridView alumnos = Buscar<DataGridView>(forma, "dataGridViewAlumnos");
+            alumnos.Focus();
             typeof(FormSolicitudesAlumnos).GetMethod("dataGridViewAlumnos_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(forma, new object[] { alumnos, new DataGridViewCellEventArgs(alumnos.Columns[columna].Index, fila) });
         }
