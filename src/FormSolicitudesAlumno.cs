@@ -293,13 +293,19 @@ namespace SolicitudesAlumnos
             SqlCommand exist = new SqlCommand(txt_consulta, cnn);
             exist.Parameters.AddRange(parametros);
             // Fill would open and close the connection itself. Opening it here means Close must
-            // run, and an exception from Fill skips that Close.
+            // run, so it runs in finally, also when Fill throws.
             cnn.Open();
 
             SqlDataAdapter da = new SqlDataAdapter(exist);
-            da.Fill(consulta);
-            cnn.Close();
-            da.Dispose();
+            try
+            {
+                da.Fill(consulta);
+            }
+            finally
+            {
+                cnn.Close();
+                da.Dispose();
+            }
         }
 
         private void FormSolicitudesAlumno_FormClosing(object sender, FormClosingEventArgs e)

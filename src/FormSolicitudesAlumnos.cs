@@ -187,10 +187,16 @@ namespace SolicitudesAlumnos
                 comando.Parameters.AddRange( parametros );
             conexion_bd.Open();
             SqlDataAdapter adaptador_sql = new SqlDataAdapter( comando );
-            // Fill appends to the table it is given, so each call passes a new DataTable.
-            adaptador_sql.Fill( consulta );
-            conexion_bd.Close();
-            adaptador_sql.Dispose();
+            try
+            {
+                // Fill appends to the table it is given, so each call passes a new DataTable.
+                adaptador_sql.Fill( consulta );
+            }
+            finally
+            {
+                conexion_bd.Close();
+                adaptador_sql.Dispose();
+            }
         }
 
         void textBoxPeriodo_Enter(object sender, EventArgs e)

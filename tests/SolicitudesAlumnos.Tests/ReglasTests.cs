@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -94,6 +96,26 @@ namespace SolicitudesAlumnos.Tests
             Pausa(500);
 
             Assert.Equal(new Form[] { forma }, Application.OpenForms.Cast<Form>());
+        }
+
+        [Fact]
+        public void Consulta_que_falla_devuelve_su_conexion()
+        {
+            // With a pool of one connection, a connection kept by the failed query makes the next
+            // query wait and fail.
+            string cadena_conexion = CADENA_CONEXION + ";Max Pool Size=1;Connect Timeout=3";
+            foreach (Form forma in new Form[] { new FormSolicitudesAlumnos(cadena_conexion, GRUPO_USUARIO, NOMBRE_USUARIO),
+                                                new FormSolicitudesAlumno(cadena_conexion, GRUPO_USUARIO, NOMBRE_USUARIO, "101", null, "ISC", "", "", "") })
+            {
+                MethodInfo consultaDatos = forma.GetType().GetMethod("consultaDatos", BindingFlags.Instance | BindingFlags.NonPublic);
+                object[] falla = { new DataTable(), " SELECT clave_unica FROM dbo.NoExiste ", new SqlParameter[0] };
+                Assert.IsType<SqlException>(Assert.Throws<TargetInvocationException>(() => consultaDatos.Invoke(forma, falla)).InnerException);
+
+                object[] siguiente = { new DataTable(), " SELECT clave_unica FROM dbo.Alumnos ", new SqlParameter[0] };
+                consultaDatos.Invoke(forma, siguiente);
+                Assert.NotEqual(0, ((DataTable)siguiente[0]).Rows.Count);
+                forma.Dispose();
+            }
         }
     }
 }
