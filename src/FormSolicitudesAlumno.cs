@@ -20,7 +20,7 @@ namespace SolicitudesAlumnos
         String CLAVE_PLAN_ESTUDIOS = "";
         String GENERACION = "";
 
-        DataTable SOLICITUDES = new System.Data.DataTable();
+        DataTable SOLICITUDES = new DataTable();
         CicloEscolar _cicloEscolar;
 
         public FormSolicitudesAlumno(String cadena_conexion, String grupo_usuario, String nombre_usuario, String clave_unica, 
@@ -210,8 +210,7 @@ namespace SolicitudesAlumnos
                 textBoxTipoModalidad.Text = SOLICITUDES.Rows[fila]["tipo_modalidad"].ToString();
                 // The query turns NULL into 0, so a missing saturated flag reads "No". Every other
                 // value reads "Si".
-                String grupoSaturado = SOLICITUDES.Rows[fila]["grupo_saturado"].ToString() == "0" ? "No" : "Si";
-                textBoxGrupoSaturado.Text = grupoSaturado;
+                textBoxGrupoSaturado.Text = SOLICITUDES.Rows[fila]["grupo_saturado"].ToString() == "0" ? "No" : "Si";
                 textBoxObservaciones.Text = SOLICITUDES.Rows[fila]["observaciones"].ToString();
                 textBoxJustificacionRechazo.Text = SOLICITUDES.Rows[fila]["justificacion_rechazo"].ToString();
 
@@ -237,24 +236,24 @@ namespace SolicitudesAlumnos
 
         private String obtenAsuntos(String id_autorizacion)
         {
-            String txt_lista_mapa_curricular = "";
+            String txt_lista_asuntos = "";
 
             String txt_consulta = " " +
                 " SELECT    dbo.AsuntoAutorizaciones.asunto  FROM      dbo.AsuntoAutorizaciones INNER JOIN            dbo.AsuntosXAutorizacionAlumnos ON dbo.AsuntoAutorizaciones.id_asunto = dbo.AsuntosXAutorizacionAlumnos.id_asunto  WHERE    (dbo.AsuntosXAutorizacionAlumnos.id_autorizacion = @id_autorizacion) " +
                 " ";
 
-            DataTable mapa_curricular = new DataTable();
-            consultaDatos(ref mapa_curricular, txt_consulta, new SqlParameter("@id_autorizacion", id_autorizacion));
+            DataTable asuntos = new DataTable();
+            consultaDatos(ref asuntos, txt_consulta, new SqlParameter("@id_autorizacion", id_autorizacion));
 
             // Concatena todos los asuntos
-            for (int t = 0; t < mapa_curricular.Rows.Count; t++)
+            for (int t = 0; t < asuntos.Rows.Count; t++)
             {
-                txt_lista_mapa_curricular += mapa_curricular.Rows[t]["asunto"].ToString() + "▒";
+                txt_lista_asuntos += asuntos.Rows[t]["asunto"].ToString() + "▒";
             }
             // Asuntos are first joined with a sentinel character. The trailing one is then trimmed
             // and the rest become ", ", so "A▒B▒" gives "A, B" and no rows give an empty string.
-            txt_lista_mapa_curricular = txt_lista_mapa_curricular.TrimEnd('▒').Replace("▒", ", ");
-            return txt_lista_mapa_curricular;
+            txt_lista_asuntos = txt_lista_asuntos.TrimEnd('▒').Replace("▒", ", ");
+            return txt_lista_asuntos;
         }
 
         private void limpiaDatos()
@@ -290,13 +289,13 @@ namespace SolicitudesAlumnos
         {
 
             SqlConnection cnn = new SqlConnection(CADENA_CONEXION);
-            SqlCommand exist = new SqlCommand(txt_consulta, cnn);
-            exist.Parameters.AddRange(parametros);
+            SqlCommand comando = new SqlCommand(txt_consulta, cnn);
+            comando.Parameters.AddRange(parametros);
             // Fill would open and close the connection itself. Opening it here means Close must
             // run, so it runs in finally, also when Fill throws.
             cnn.Open();
 
-            SqlDataAdapter da = new SqlDataAdapter(exist);
+            SqlDataAdapter da = new SqlDataAdapter(comando);
             try
             {
                 da.Fill(consulta);

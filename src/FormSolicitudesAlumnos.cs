@@ -91,7 +91,7 @@ namespace SolicitudesAlumnos
 
 		void comboBoxPeriodo_SelectedIndexChanged(object sender, EventArgs e)
 		{
-            textBoxPeriodo.Text = (comboBoxPeriodo.SelectedItem as ComboboxItem).Text.ToString();
+            textBoxPeriodo.Text = (comboBoxPeriodo.SelectedItem as ComboboxItem).Text;
             if (textBoxPeriodo.Text.Trim() != "")
                 timerCargaAlumnos.Start();
 		}
